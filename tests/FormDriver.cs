@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using KwaaIP;
 using Microsoft.Win32;
 using Xunit;
 
@@ -41,7 +40,7 @@ namespace KwaaIP.Tests
         /// <summary>Raises the Click event of a button or menu item; the handler's exception comes through.</summary>
         public static void Click(Form form, string field)
         {
-            object target = form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            object target = Get<object>(form, field);
             try
             {
                 target.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null)
