@@ -182,9 +182,9 @@ namespace KwaaIP
 
         private void InitialProxy()
         {
-            //ProxyEnable (int 1 = TRUE; 0 = False)
+            //ProxyEnable (int 1 = TRUE; 0 = False); an absent value means no proxy
 
-         int proxyVal =   (int)Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Internet Settings", "ProxyEnable", null);
+         int proxyVal =   (int)(Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Internet Settings", "ProxyEnable", null) ?? 0);
 
          // If ProxyServer is absent this is null, and the address box shows empty.
          String proxyServ = (String)Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Internet Settings", "ProxyServer", null);
@@ -210,7 +210,7 @@ namespace KwaaIP
         private void btnProxyOFF_Click(object sender, EventArgs e)
         {
           
-                int proxyVal = (int)Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Internet Settings", "ProxyEnable", null);
+                int proxyVal = (int)(Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Internet Settings", "ProxyEnable", null) ?? 0);
 
                 // A value is written only when the current one is exactly 1. Here and in
                 // btnProxyON_Click, any other value is left untouched.
@@ -229,7 +229,7 @@ namespace KwaaIP
         private void btnProxyON_Click(object sender, EventArgs e)
         {
 
-            int proxyVal = (int)Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Internet Settings", "ProxyEnable", null);
+            int proxyVal = (int)(Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Internet Settings", "ProxyEnable", null) ?? 0);
             if (proxyVal.Equals(0))
             {
                              Registry.SetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Internet Settings", "ProxyEnable",1);
@@ -272,7 +272,12 @@ namespace KwaaIP
                    if (IsDigitsOnly(sendSize))
                    {
 
-                       setSize = Convert.ToInt32(sendSize);
+                       // TryParse fails on a number past int's range instead of throwing.
+                       if (!int.TryParse(sendSize, out setSize) || setSize > 65500)
+                       {
+                           MessageBox.Show("Must enter a value between 0 - 65500");
+                           getPass = false;
+                       }
 
                    }
                    else
