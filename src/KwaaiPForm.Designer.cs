@@ -310,7 +310,7 @@ namespace KwaaIP
             this.radioButton2.TabStop = true;
             this.toolTip1.SetToolTip(this.radioButton2, resources.GetString("radioButton2.ToolTip"));
             this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged_1);
+            this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
             // 
             // radioButton1
             // 
@@ -319,7 +319,7 @@ namespace KwaaIP
             this.radioButton1.TabStop = true;
             this.toolTip1.SetToolTip(this.radioButton1, resources.GetString("radioButton1.ToolTip"));
             this.radioButton1.UseVisualStyleBackColor = true;
-            this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged_1);
+            this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
             // 
             // lbl_Interfaces
             // 
@@ -364,7 +364,7 @@ namespace KwaaIP
             resources.ApplyResources(this.btn_IPRelease, "btn_IPRelease");
             this.btn_IPRelease.Name = "btn_IPRelease";
             this.btn_IPRelease.UseVisualStyleBackColor = true;
-            this.btn_IPRelease.Click += new System.EventHandler(this.button1_Click_1);
+            this.btn_IPRelease.Click += new System.EventHandler(this.btn_IPRelease_Click);
             // 
             // btnHostName
             // 
@@ -380,7 +380,7 @@ namespace KwaaIP
             this.btn_IPConfig.Name = "btn_IPConfig";
             this.toolTip1.SetToolTip(this.btn_IPConfig, resources.GetString("btn_IPConfig.ToolTip"));
             this.btn_IPConfig.UseVisualStyleBackColor = true;
-            this.btn_IPConfig.Click += new System.EventHandler(this.button1_Click);
+            this.btn_IPConfig.Click += new System.EventHandler(this.btn_IPConfig_Click);
             // 
             // btn_IPConfig_All
             // 

@@ -17,7 +17,7 @@ namespace KwaaIP
     public partial class KwaaiPForm : Form
     {
         String filename = "tempBatchScript.bat";
-        List<string> list = new List<string>();
+        List<string> adapterNames = new List<string>();
         
 
         /// <summary>
@@ -25,9 +25,9 @@ namespace KwaaIP
         /// restart.
         /// </summary>
         NetworkInterface[] adapters = NetworkInterface.GetAllNetworkInterfaces();
-        HistoryClass n = new HistoryClass();
-        string    history1 = "iphistory.txt";
-        string history2 = "pinghistory.txt";
+        HistoryClass history = new HistoryClass();
+        string    ipHistoryFile = "iphistory.txt";
+        string pingHistoryFile = "pinghistory.txt";
         /// <summary>
         /// This list is never filled. It exists only to force the combo boxes to rebind.
         /// </summary>
@@ -40,17 +40,17 @@ namespace KwaaIP
             InitializeComponent();
             InitialProxy();
 
-            comboPingTab.DataSource = n.refreshList(history2);
-            cmb_iphistory.DataSource = n.refreshList(history1);
+            comboPingTab.DataSource = history.refreshList(pingHistoryFile);
+            cmb_iphistory.DataSource = history.refreshList(ipHistoryFile);
             // Binding to a List does not show later Adds. The array bound after the loop is what
             // fills the combo box.
-            comboInterface.DataSource = list;
+            comboInterface.DataSource = adapterNames;
 
             try
             {
                // This is a synchronous web request, so startup waits for it. Any failure is caught
                // below so the form still opens.
-               analyticsmethod4("YOUR_TRACKING_ID", "Version1.0.2.3");
+               TrackPageView("YOUR_TRACKING_ID", "Version1.0.2.3");
             }
             catch (Exception ex)
             {
@@ -59,17 +59,17 @@ namespace KwaaIP
 
             
             
-            FormClosing += new FormClosingEventHandler(Form1_FormClosing);
+            FormClosing += new FormClosingEventHandler(KwaaiPForm_FormClosing);
             
             foreach (NetworkInterface adapter in adapters)
             {
                
-                list.Add(adapter.Name);
+                adapterNames.Add(adapter.Name);
             }
 
-            String[] dextermethod = list.ToArray();
+            String[] adapterNameArray = adapterNames.ToArray();
 
-            comboInterface.DataSource = dextermethod;
+            comboInterface.DataSource = adapterNameArray;
 
 
             
@@ -82,7 +82,7 @@ namespace KwaaIP
 
         //************************************************** METHODS******************************************************
 
-        private void button1_Click(object sender, EventArgs e) //MM ipconfig command
+        private void btn_IPConfig_Click(object sender, EventArgs e) //MM ipconfig command
         {
             CreateBatchScript("ipconfig", filename);
             ExecuteScript(filename);
@@ -123,7 +123,7 @@ namespace KwaaIP
         }
 
 
-        private void radioButton2_CheckedChanged_1(object sender, EventArgs e)
+        private void radioButton2_CheckedChanged(object sender, EventArgs e)
         {
             txtIP.Enabled = true;
             txtSubnet.Enabled = true;
@@ -136,7 +136,7 @@ namespace KwaaIP
 
         }
 
-        private void radioButton1_CheckedChanged_1(object sender, EventArgs e)
+        private void radioButton1_CheckedChanged(object sender, EventArgs e)
         {
             txtIP.Enabled = false;
             txtSubnet.Enabled = false;
@@ -157,7 +157,7 @@ namespace KwaaIP
 
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btn_IPRelease_Click(object sender, EventArgs e)
         {
             CreateBatchScript("ipconfig /release", filename);
             ExecuteScript(filename);
@@ -385,8 +385,8 @@ namespace KwaaIP
 
                     // The history files are relative paths, resolved against the current working
                     // directory.
-                    if (File.Exists(history1)) {File.Delete(history1); }
-                    if(File.Exists(history2)){File.Delete(history2);}
+                    if (File.Exists(ipHistoryFile)) {File.Delete(ipHistoryFile); }
+                    if(File.Exists(pingHistoryFile)){File.Delete(pingHistoryFile);}
 
                  
 
@@ -394,11 +394,11 @@ namespace KwaaIP
                    // refreshList returns the same list instance.
                    cmb_iphistory.DataSource  = emptyList;
                    cmb_iphistory.Text = "No History";
-                   cmb_iphistory.DataSource = n.refreshList(history1);
+                   cmb_iphistory.DataSource = history.refreshList(ipHistoryFile);
 
                    comboPingTab.DataSource = emptyList;
                    comboPingTab.Text = "No History";
-                   comboPingTab.DataSource = n.refreshList(history2);
+                   comboPingTab.DataSource = history.refreshList(pingHistoryFile);
 
                     break;
                 }
@@ -414,7 +414,7 @@ namespace KwaaIP
         private void btn_IpHistSelect_Click(object sender, EventArgs e)
         {
           // The selected name is copied into the name box, so saving again reuses it.
-          txtbIpPing.Text = n.loadValue(history2, comboPingTab.Text);
+          txtbIpPing.Text = history.loadValue(pingHistoryFile, comboPingTab.Text);
             txtBPingName.Text = comboPingTab.Text;
         }
 
@@ -429,13 +429,13 @@ namespace KwaaIP
 
         private void btnPingSave_Click(object sender, EventArgs e)
         {
-            HistoryClass dextermethod2 = new HistoryClass();
+            HistoryClass historyWriter = new HistoryClass();
             // The argument order is file, value, then display name.
-            dextermethod2.writefile(history2, txtbIpPing.Text, txtBPingName.Text);
+            historyWriter.writefile(pingHistoryFile, txtbIpPing.Text, txtBPingName.Text);
             comboPingTab.Text = "Saved";
             //Updates Combobox
             comboPingTab.DataSource = emptyList;
-            comboPingTab.DataSource = n.refreshList(history2);
+            comboPingTab.DataSource = history.refreshList(pingHistoryFile);
         }
 
 
@@ -568,12 +568,12 @@ namespace KwaaIP
 
 
 
-        private void analyticsmethod4(string trackingId, string pagename)
+        private void TrackPageView(string trackingId, string pagename)
         {
             var ranNumber = new Random();
             long now = DateTime.Now.Ticks;
             // This is 5 ticks, half a microsecond, before now.
-            long fifteenLastVisit = DateTime.Now.Ticks - 5;
+            long lastVisit = DateTime.Now.Ticks - 5;
             long visits = 45;
             long visitorCounter = 2;
             string domainHash = "123456789";
@@ -582,8 +582,8 @@ namespace KwaaIP
             // 999999998.
             var uniqueId = ranNumber.Next(100000000, 999999999);
 
-            string organic = "Sourcetesting";
-            string cpc = "mediumTesting";
+            string campaignSource = "Sourcetesting";
+            string campaignMedium = "mediumTesting";
             string len = "1";
             string pageView = "1";
 
@@ -602,9 +602,9 @@ namespace KwaaIP
                 + trackingId +
                 "&utmcc=__utma%3D"
 
-                + domainHash + "." + uniqueId + "." + now + "." + fifteenLastVisit + "." + visits + "." + visitorCounter + "%3B%2B__utmz%3D"
-                + domainHash + "." + visits + "." + len + "." + pageView + ".utmcsr%3D" + organic + "%7Cutmccn%3D(" + cpc +
-                ")%7Cutmcmd%3D" + cpc + "%7Cutmcct%3D%2Fd31AaOM%3B";
+                + domainHash + "." + uniqueId + "." + now + "." + lastVisit + "." + visits + "." + visitorCounter + "%3B%2B__utmz%3D"
+                + domainHash + "." + visits + "." + len + "." + pageView + ".utmcsr%3D" + campaignSource + "%7Cutmccn%3D(" + campaignMedium +
+                ")%7Cutmcmd%3D" + campaignMedium + "%7Cutmcct%3D%2Fd31AaOM%3B";
 
             using (var wc = new WebClient())
                 wc.DownloadData(ImageUrl);
@@ -621,8 +621,7 @@ namespace KwaaIP
         void p_OutputDataReceived(object sender,
     DataReceivedEventArgs e)
         {
-          // This local list hides the field of the same name and holds one line, so the loop runs
-          // at most once.
+          // This local list holds one line, so the loop runs at most once.
           List<String> list = new List<String>();
 
             list.Add(e.Data);
@@ -668,7 +667,7 @@ namespace KwaaIP
 
         }
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void KwaaiPForm_FormClosing(object sender, FormClosingEventArgs e)
         {
 
             if (File.Exists(filename))
@@ -734,19 +733,19 @@ namespace KwaaIP
 
         private void btnSaveIP_Click(object sender, EventArgs e)
         {
-            HistoryClass dextermethod2 = new HistoryClass();
-            dextermethod2.writefile(history1,  txtIP.Text, txtBIpName.Text);
+            HistoryClass historyWriter = new HistoryClass();
+            historyWriter.writefile(ipHistoryFile,  txtIP.Text, txtBIpName.Text);
             cmb_iphistory.Text = "Saved";
             //Updates Combobox
             cmb_iphistory.DataSource = emptyList;
-            cmb_iphistory.DataSource = n.refreshList(history1);
+            cmb_iphistory.DataSource = history.refreshList(ipHistoryFile);
 
 
         }
 
         private void btnLoadIP_Click(object sender, EventArgs e)
         {
-            txtIP.Text = n.loadValue(history1, cmb_iphistory.Text);
+            txtIP.Text = history.loadValue(ipHistoryFile, cmb_iphistory.Text);
             txtBIpName.Text = cmb_iphistory.Text;
         }
 
