@@ -67,9 +67,7 @@ namespace KwaaIP
                 adapterNames.Add(adapter.Name);
             }
 
-            String[] adapterNameArray = adapterNames.ToArray();
-
-            comboInterface.DataSource = adapterNameArray;
+            comboInterface.DataSource = adapterNames.ToArray();
 
 
             
@@ -258,7 +256,7 @@ namespace KwaaIP
             bool getPass = true;
 
 
-           if ((bool)chkbPingSize.Checked)
+           if (chkbPingSize.Checked)
            {
 
 
@@ -304,7 +302,7 @@ namespace KwaaIP
 
                 // A checked pause uses the script with Pause, so the window stays open after the
                 // pings end.
-                if ((bool)chkPausePing.Checked)
+                if (chkPausePing.Checked)
                 {
 
 
@@ -429,9 +427,8 @@ namespace KwaaIP
 
         private void btnPingSave_Click(object sender, EventArgs e)
         {
-            HistoryClass historyWriter = new HistoryClass();
             // The argument order is file, value, then display name.
-            historyWriter.writefile(pingHistoryFile, txtbIpPing.Text, txtBPingName.Text);
+            history.writefile(pingHistoryFile, txtbIpPing.Text, txtBPingName.Text);
             comboPingTab.Text = "Saved";
             //Updates Combobox
             comboPingTab.DataSource = emptyList;
@@ -627,13 +624,11 @@ namespace KwaaIP
             list.Add(e.Data);
                
 
-            var arrayOp = list.ToArray();
-
             // When the stream ends, e.Data is null. s.Contains then throws, and the empty catch
             // absorbs it.
             try
             {
-            foreach (string s in arrayOp)
+            foreach (string s in list)
             {
 
                 // Only lines mentioning DHCP or Invalid reach the user. Everything else goes to
@@ -733,8 +728,7 @@ namespace KwaaIP
 
         private void btnSaveIP_Click(object sender, EventArgs e)
         {
-            HistoryClass historyWriter = new HistoryClass();
-            historyWriter.writefile(ipHistoryFile,  txtIP.Text, txtBIpName.Text);
+            history.writefile(ipHistoryFile,  txtIP.Text, txtBIpName.Text);
             cmb_iphistory.Text = "Saved";
             //Updates Combobox
             cmb_iphistory.DataSource = emptyList;
@@ -751,7 +745,7 @@ namespace KwaaIP
 
         private void chkbPingSize_CheckedChanged(object sender, EventArgs e)
         {
-            if ((bool)chkbPingSize.Checked)
+            if (chkbPingSize.Checked)
             {
 
                 txtBPingSize.Enabled = true;
@@ -802,7 +796,7 @@ namespace KwaaIP
 
             }
 
-            if ((bool)chkbPingSize.Checked)
+            if (chkbPingSize.Checked)
             {
 
                 varBuffer = " -l " + txtBPingSize.Text;
