@@ -35,7 +35,7 @@ namespace KwaaIP
         
         
 
-        public KwaaiPForm()  //MM MAIN
+        public KwaaiPForm()
         {
             InitializeComponent();
             InitialProxy();
@@ -80,7 +80,7 @@ namespace KwaaIP
 
         //************************************************** METHODS******************************************************
 
-        private void btn_IPConfig_Click(object sender, EventArgs e) //MM ipconfig command
+        private void btn_IPConfig_Click(object sender, EventArgs e) //ipconfig command
         {
             CreateBatchScript("ipconfig", filename);
             ExecuteScript(filename);
@@ -609,7 +609,7 @@ namespace KwaaIP
 
         }
 
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e) //MM File
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Exit still raises FormClosing, so the temp script is deleted.
             Application.Exit();
