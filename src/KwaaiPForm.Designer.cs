@@ -1,6 +1,3 @@
-using System;
-using System.Net.NetworkInformation;
-using Microsoft.Win32;
 namespace KwaaIP
 {
     partial class KwaaiPForm
